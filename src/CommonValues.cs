@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 
 namespace Common
 {
